@@ -4,6 +4,20 @@ using ProtoBuf.Meta;
 using Card2pb;
 
 public sealed partial class Card2Serializer_1 : TypeModel {
+	private static readonly System.Collections.Generic.Dictionary<System.Type, int> knownTypes;
+
+	protected override int GetKeyImpl(Type key) {
+		return Card2Serializer.GetKey(knownTypes, key);
+	}
+
+	protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
+		Card2Serializer.Write(knownTypes, value, dest);
+	}
+
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source) {
+		return Card2Serializer.Read(knownTypes, key, value, source);
+	}
+
 	/// <summary>
 	/// Runs once, before the first instance is created or any static member is used. The CLR runs a
 	/// static constructor at most once per AppDomain, even when several threads touch the class at

@@ -9,6 +9,23 @@ using ProtoBuf.Serializers;
 
 public sealed partial class Card2Serializer_2 : TypeModel
 {
+	private static readonly Dictionary<Type, int> knownTypes;
+
+	protected override int GetKeyImpl(Type key)
+	{
+		return Card2Serializer.GetKey(knownTypes, key);
+	}
+
+	protected override void Serialize(int key, object value, ProtoWriter dest)
+	{
+		Card2Serializer.Write(knownTypes, value, dest);
+	}
+
+	protected override object Deserialize(int key, object value, ProtoReader source)
+	{
+		return Card2Serializer.Read(knownTypes, key, value, source);
+	}
+
 	/// <summary>
 	/// Runs once per AppDomain, before the first static member access or instance creation of this
 	/// type, so the table below is complete before anything can read it. If any entry throws here,
