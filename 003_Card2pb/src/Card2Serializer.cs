@@ -61,14 +61,18 @@ namespace Card2pb
             foreach (Member member in MembersOf(value.GetType()))
             {
                 object field = member.Property.GetValue(value);
-                if (member.ItemType != null && field != null)
+                if (field == null)
+                {
+                    continue;
+                }
+                if (member.ItemType != null)
                 {
                     foreach (object item in (IList)field)
                     {
                         WriteField(knownTypes, member.Tag, item, dest);
                     }
                 }
-                else if (field != null && (member.IsRequired || !field.Equals(member.Default)))
+                else if (member.IsRequired || !field.Equals(member.Default))
                 {
                     WriteField(knownTypes, member.Tag, field, dest);
                 }
@@ -78,32 +82,18 @@ namespace Card2pb
 
         private static void WriteField(Dictionary<Type, int> knownTypes, int tag, object field, ProtoWriter dest)
         {
+            WireType wireType = field is float ? WireType.Fixed32
+                : field is int || field is long || field is bool ? WireType.Variant
+                : WireType.String;
+            ProtoWriter.WriteFieldHeader(tag, wireType, dest);
             switch (field)
             {
-                case int i:
-                    ProtoWriter.WriteFieldHeader(tag, WireType.Variant, dest);
-                    ProtoWriter.WriteInt32(i, dest);
-                    break;
-                case long l:
-                    ProtoWriter.WriteFieldHeader(tag, WireType.Variant, dest);
-                    ProtoWriter.WriteInt64(l, dest);
-                    break;
-                case float f:
-                    ProtoWriter.WriteFieldHeader(tag, WireType.Fixed32, dest);
-                    ProtoWriter.WriteSingle(f, dest);
-                    break;
-                case bool b:
-                    ProtoWriter.WriteFieldHeader(tag, WireType.Variant, dest);
-                    ProtoWriter.WriteBoolean(b, dest);
-                    break;
-                case string s:
-                    ProtoWriter.WriteFieldHeader(tag, WireType.String, dest);
-                    ProtoWriter.WriteString(s, dest);
-                    break;
-                default:
-                    ProtoWriter.WriteFieldHeader(tag, WireType.String, dest);
-                    ProtoWriter.WriteObject(field, knownTypes[field.GetType()], dest);
-                    break;
+                case int i: ProtoWriter.WriteInt32(i, dest); break;
+                case long l: ProtoWriter.WriteInt64(l, dest); break;
+                case float f: ProtoWriter.WriteSingle(f, dest); break;
+                case bool b: ProtoWriter.WriteBoolean(b, dest); break;
+                case string s: ProtoWriter.WriteString(s, dest); break;
+                default: ProtoWriter.WriteObject(field, knownTypes[field.GetType()], dest); break;
             }
         }
 
