@@ -74,16 +74,19 @@ public class Card2SerializerTests
     }
 
     [Fact]
-    public void OptionalFieldsAtTheirDefaultAreLeftOutAndUndeclaredFieldsAreKept()
+    public void OptionalFieldsAtTheirDefaultAreLeftOutFloatsAreFixed32AndUndeclaredFieldsAreKept()
     {
         var model = new Card2Serializer_1();
         Assert.Equal(new byte[] { 0x08, 0x05 }, Write(model, new getDrawListRequest { type = 5 }));
         Assert.Equal(new byte[] { 0x08, 0x05, 0x10, 0x01 }, Write(model, new getDrawListRequest { type = 5, old = true }));
 
-        var card = new UserCard { id = 1 };
+        var card = new UserCard { id = 1, attack_add = 1.5f };
         Extensible.AppendValue(card, 99, "kept");
-        var back = Read<UserCard>(model, Write(model, card));
-        Assert.Equal(1, back.id);
+        byte[] bytes = Write(model, card);
+        Assert.Equal(Write(RuntimeTypeModel.Default, card), bytes);
+        var back = Read<UserCard>(model, bytes);
+        Assert.Equal(1.5f, back.attack_add);
         Assert.Equal("kept", Extensible.GetValue<string>(back, 99));
+        Assert.Equal(bytes, Write(model, back));
     }
 }
