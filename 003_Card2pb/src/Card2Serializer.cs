@@ -99,6 +99,7 @@ namespace Card2pb
 
         public static object Read(Dictionary<Type, int> knownTypes, int key, object value, ProtoReader source)
         {
+            // Nested messages arrive with an instance (see ReadField); only a root read looks its type up.
             if (value == null)
             {
                 value = Activator.CreateInstance(knownTypes.First(known => known.Value == key).Key);
@@ -132,7 +133,7 @@ namespace Card2pb
             if (type == typeof(float)) return source.ReadSingle();
             if (type == typeof(bool)) return source.ReadBoolean();
             if (type == typeof(string)) return source.ReadString();
-            return ProtoReader.ReadObject(existing, knownTypes[type], source);
+            return ProtoReader.ReadObject(existing ?? Activator.CreateInstance(type), knownTypes[type], source);
         }
     }
 }
