@@ -42,6 +42,11 @@ public class Card2SerializerTests
         Assert.Equal(new[] { 10, 11 }, back.DrawList[1].pickup_objects.ConvertAll(p => p.id));
         Assert.Equal(2, back.goods[0].posType);
         Assert.Equal(42, Extensible.GetValue<int>(back.goods[0].reward, 1));
+
+        // Repeated ints arrive packed as well as one tag each, and a list set to null is made anew.
+        var draw = new SuperDrawCardResponse { position = null };
+        model.Deserialize(new MemoryStream(new byte[] { 0x1A, 0x02, 0x04, 0x05, 0x18, 0x06 }), draw, typeof(SuperDrawCardResponse));
+        Assert.Equal(new[] { 4, 5, 6 }, draw.position);
     }
 
     [Fact]

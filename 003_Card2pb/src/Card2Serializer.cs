@@ -115,7 +115,25 @@ namespace Card2pb
                 }
                 else if (member.ItemType != null)
                 {
-                    ((IList)member.Property.GetValue(value)).Add(ReadField(knownTypes, member.ItemType, null, source));
+                    IList list = (IList)member.Property.GetValue(value);
+                    if (list == null)
+                    {
+                        member.Property.SetValue(value, list = (IList)Activator.CreateInstance(member.Property.PropertyType));
+                    }
+                    if (member.ItemType == typeof(int) && source.WireType == WireType.String)
+                    {
+                        // A packed repeated int: one length-delimited field holding the varints.
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
+                        {
+                            list.Add(source.ReadInt32());
+                        }
+                        ProtoReader.EndSubItem(token, source);
+                    }
+                    else
+                    {
+                        list.Add(ReadField(knownTypes, member.ItemType, null, source));
+                    }
                 }
                 else
                 {
