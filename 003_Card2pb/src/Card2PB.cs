@@ -27,7 +27,7 @@ namespace Card2pb
 
         private RandReward _reward;
         /// <summary>
-        /// Because this message-typed member is required, the encoder always tries to write it, so
+        /// This message-typed member is required, yet the encoder skips it while it is null, so
         /// the sender should fill it in before serializing.
         /// </summary>
         [ProtoMember(2, IsRequired = true, Name = @"reward", DataFormat = DataFormat.Default)]

@@ -173,7 +173,7 @@ namespace Card2pb
 		}
 	
     /// <summary>
-    /// A required string that is null cannot be written, so callers must set special_key before
+    /// A required string that is null is skipped, not written, so callers must set special_key before
     /// serializing. An empty string is written as an empty value.
     /// </summary>
     private string _special_key;

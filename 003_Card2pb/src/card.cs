@@ -522,8 +522,8 @@ namespace Card2pb
         }
 
         /// <summary>
-        /// A required message field: serializing with this left null is expected to fail in
-        /// protobuf-net rather than be skipped, so assign an EnemyInfo before sending.
+        /// A required message field: left null, protobuf-net skips it rather than fail, so assign
+        /// an EnemyInfo before sending.
         /// </summary>
         private EnemyInfo _enemy_info;
         [ProtoMember(5, IsRequired = true, Name = @"enemy_info", DataFormat = DataFormat.Default)]
@@ -560,7 +560,7 @@ namespace Card2pb
             set { _all_buffs = value; }
         }
         /// <summary>
-        /// Required like enemy_info; leaving it null makes serialization fail.
+        /// Required like enemy_info; leaving it null leaves it out of the message.
         /// </summary>
         private BuffPrice _buff_price;
         [ProtoMember(10, IsRequired = true, Name = @"buff_price", DataFormat = DataFormat.Default)]

@@ -375,9 +375,8 @@ namespace Card2pb {
 		}
 
 		/// <summary>
-		/// Strings start as null. Since the field is IsRequired, serializing with it still null is
-		/// expected to fail in protobuf-net rather than write an empty value; set it, even to an
-		/// empty string, before sending.
+		/// Strings start as null. Though the field is IsRequired, protobuf-net skips it while still
+		/// null rather than write an empty value; set it, even to an empty string, before sending.
 		/// </summary>
 		private string _worldboss_desc;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"worldboss_desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
