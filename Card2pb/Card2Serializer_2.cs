@@ -1,11 +1,8 @@
 using Card2pb;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.Reflection.Emit;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 
 public sealed partial class Card2Serializer_2 : TypeModel
 {
